@@ -1,0 +1,89 @@
+namespace TransportObjects
+{
+    /// <summary>
+    /// Invoice number range for one country; not a data contract, so WCF serializes its public
+    /// properties.
+    /// </summary>
+    public class ConsecutivoFactura
+    {
+        #region Atributos
+
+        private int _idConsecutivo;
+        /// <summary>
+        /// Desde and Hasta bound the range, e.g. 1001 to 2000 gives 1000 numbers when both ends
+        /// count.
+        /// </summary>
+        private int _desde;
+        private int _hasta;
+        /// <summary>
+        /// Estado flags whether the range is in use; nothing here enforces a single active range
+        /// per country.
+        /// </summary>
+        private bool _estado;
+        private PAIS _PAIS;
+
+        #endregion
+
+        #region Propiedades
+        public int IdConsecutivo
+        {
+            get
+            {
+                return _idConsecutivo;
+            }
+            set
+            {
+                _idConsecutivo = value;
+            }
+        }
+
+        public int Desde
+        {
+            get
+            {
+                return _desde;
+            }
+            set
+            {
+                _desde = value;
+            }
+        }
+
+        public int Hasta
+        {
+            get
+            {
+                return _hasta;
+            }
+            set
+            {
+                _hasta = value;
+            }
+        }
+
+        public bool Estado
+        {
+            get
+            {
+                return _estado;
+            }
+            set
+            {
+                _estado = value;
+            }
+        }
+
+        public PAIS PAIS
+        {
+            get
+            {
+                return _PAIS;
+            }
+            set
+            {
+                _PAIS = value;
+            }
+        }
+        #endregion
+    }
+}
