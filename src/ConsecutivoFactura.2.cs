@@ -1,10 +1,11 @@
+using System.Runtime.Serialization;
+
 namespace TransportObjects
 {
     /// <summary>
-    /// Invoice number range for one country; not a data contract, so WCF serializes its public
-    /// properties.
+    /// Invoice number range for one country: the rest of the ConsecutivoFactura data contract.
     /// </summary>
-    public class ConsecutivoFactura
+    public partial class ConsecutivoFactura
     {
         #region Atributos
 
@@ -20,11 +21,11 @@ namespace TransportObjects
         /// per country.
         /// </summary>
         private bool _estado;
-        private PAIS _PAIS;
 
         #endregion
 
         #region Propiedades
+        [DataMember]
         public int IdConsecutivo
         {
             get
@@ -37,6 +38,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public int Desde
         {
             get
@@ -49,6 +51,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public int Hasta
         {
             get
@@ -61,6 +64,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public bool Estado
         {
             get
@@ -73,17 +77,6 @@ namespace TransportObjects
             }
         }
 
-        public PAIS PAIS
-        {
-            get
-            {
-                return _PAIS;
-            }
-            set
-            {
-                _PAIS = value;
-            }
-        }
         #endregion
     }
 }

@@ -8,7 +8,7 @@ namespace TransportObjects
     /// ValorInicial and ValorFinal.
     /// </summary>
     [DataContract]
-    public class ConsecutivoFactura
+    public partial class ConsecutivoFactura
     {
 
         #region Propiedades

@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Runtime.Serialization;
 
 namespace TransportObjects
 {
@@ -7,11 +8,10 @@ namespace TransportObjects
     /// FastPack cost entry: maximum weight, box dimensions, base and average cost, and an expiry
     /// date per shipment type and country.
     /// </summary>
-    public class CostoFastPack
+    public partial class CostoFastPack
     {
         #region Atributos
 
-        private int _idCostoFastPack;
         /// <summary>
         /// MaxPesoFastPack matches a value against entries like this one for a shipment type.
         /// </summary>
@@ -20,7 +20,6 @@ namespace TransportObjects
         private decimal _largo;
         private decimal _ancho;
         private decimal _alto;
-        private TipoEnvio _tipoEnvio;
         private decimal _costoBase;
         private PAIS _PAIS;
         private decimal _costoPromedio;
@@ -33,18 +32,7 @@ namespace TransportObjects
 
         #region Propiedades
 
-        public int IdCostoFastPack
-        {
-            get
-            {
-                return _idCostoFastPack;
-            }
-            set
-            {
-                _idCostoFastPack = value;
-            }
-        }
-
+        [DataMember]
         public decimal PesoMaximo
         {
             get
@@ -57,6 +45,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public string Descripcion
         {
             get
@@ -69,6 +58,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal Largo
         {
             get
@@ -81,6 +71,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal Ancho
         {
             get
@@ -93,6 +84,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal Alto
         {
             get
@@ -105,18 +97,7 @@ namespace TransportObjects
             }
         }
 
-        public TipoEnvio TipoEnvio
-        {
-            get
-            {
-                return _tipoEnvio;
-            }
-            set
-            {
-                _tipoEnvio = value;
-            }
-        }
-
+        [DataMember]
         public decimal CostoBase
         {
             get
@@ -129,6 +110,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public PAIS PAIS
         {
             get
@@ -141,6 +123,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal CostoPromedio
         {
             get { return _costoPromedio; }
@@ -150,6 +133,7 @@ namespace TransportObjects
         /// <summary>
         /// The property name drops the accent used in the field name.
         /// </summary>
+        [DataMember]
         public DateTime FechaExpiracion
         {
             get { return _fechaExpiración; }

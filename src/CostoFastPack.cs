@@ -6,7 +6,7 @@ namespace TransportObjects
     /// Per-kg cost tied to a shipment type with a weight break value.
     /// </summary>
     [DataContract]
-    public class CostoFastPack
+    public partial class CostoFastPack
     {
         int _idCostoFastPack;
         TipoEnvio _tipoEnvio;

@@ -8,22 +8,12 @@ namespace TransportObjects
     /// <summary>
     /// Daily cut-off time for one country.
     /// </summary>
-    [DataContract]
-    public class CutOffTime
+    public partial class CutOffTime
     {
-        private int _idCutOffTime;
         /// <summary>
         /// Stored as DateTime, though only the time of day is meaningful as a cut-off.
         /// </summary>
         private DateTime _tiempoCorte;
-        private PAIS _PAIS;
-
-        [DataMember]
-        public int IdCutOffTime
-        {
-            get { return _idCutOffTime; }
-            set { _idCutOffTime = value; }
-        }
 
         [DataMember]
         public DateTime TiempoCorte
@@ -32,19 +22,7 @@ namespace TransportObjects
             set { _tiempoCorte = value; }
         }
 
-        [DataMember]
-        public PAIS PAIS
-        {
-            get { return _PAIS; }
-            set { _PAIS = value; }
-        }
-
     }
-    /// <summary>
-    /// Named list type for cut-off results.
-    /// </summary>
-    public class CutOffTimeCollection : List<CutOffTime> { }
-
     /// <summary>
     /// Contract for cut-off times; BuscarCutOffTimePAIS returns a single entry per country.
     /// </summary>

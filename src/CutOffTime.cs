@@ -7,7 +7,7 @@ namespace TransportObjects
     /// Daily cut-off time per country.
     /// </summary>
     [DataContract]
-    public class CutOffTime
+    public partial class CutOffTime
     {
 
         #region Propiedades

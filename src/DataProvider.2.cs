@@ -6,8 +6,7 @@ namespace TransportObjects
     /// <summary>
     /// Per-user settings bundle; public fields serialize directly as data members.
     /// </summary>
-    [DataContract]
-    public class DataProvider
+    public partial class DataProvider
     {
         [DataMember]
         public PAIS PAISMember;
@@ -28,10 +27,5 @@ namespace TransportObjects
         public ZONA ZonaMember;
         [DataMember]
         public AREA AreaMember;
-    }
-
-    
-    public class DataProviderCollection : List<DataProvider>
-    {
     }
 }

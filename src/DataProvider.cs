@@ -8,7 +8,7 @@ namespace TransportObjects
     /// Stored settings for one user, with property names as text and their values as raw bytes.
     /// </summary>
     [DataContract]
-    public class DataProvider
+    public partial class DataProvider
     {
         private int _idDataProvider;
         private string _userName;

@@ -7,7 +7,7 @@ namespace TransportObjects
     /// a status string, so the two types are not interchangeable.
     /// </summary>
     [DataContract]
-    public class DiscrepanciaInfoEnvio
+    public partial class DiscrepanciaInfoEnvio
     {
         Discrepancia _discrepancia;
         InfoEnvio _envio;

@@ -9,12 +9,10 @@ namespace TransportObjects
     /// <summary>
     /// Shipment status; also marked Serializable so it works with non-WCF serializers too.
     /// </summary>
-    [DataContract]
     [Serializable]
-    public class EstadoEnvio
+    public partial class EstadoEnvio
     {
         private int _idEstado;
-        private string _nombre = string.Empty;
         private string _descripcion = string.Empty;
 
         [DataMember]
@@ -22,13 +20,6 @@ namespace TransportObjects
         {
             get { return _idEstado; }
             set { _idEstado = value; }
-        }
-
-        [DataMember]
-        public string Nombre
-        {
-            get { return _nombre; }
-            set { _nombre = value; }
         }
 
         [DataMember]

@@ -6,7 +6,7 @@ namespace TransportObjects
     /// Shipment status with a display name, a code and an active flag.
     /// </summary>
     [DataContract]
-    public class EstadoEnvio
+    public partial class EstadoEnvio
     {
         int _idEstadoEnvio;
         string _nombre = string.Empty;

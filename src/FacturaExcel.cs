@@ -172,13 +172,16 @@ namespace TransportObjects
         }
 
         /// <summary>
-        /// Always returns 0 in the shown code.
+        /// The invoice's total: Unidades times ValorUnitario summed over the line items.
         /// </summary>
         public decimal ValorTotal
         {
             get
             {
-                return 0;
+                decimal total = 0;
+                foreach (FacturaExcelDetalle detalle in this.Detalles)
+                    total += detalle.Unidades * detalle.ValorUnitario;
+                return total;
             }
         }
 

@@ -1,16 +1,15 @@
 using System;
-using System.Collections.Generic;
+using System.Runtime.Serialization;
 
 namespace TransportObjects
 {
     /// <summary>
     /// Pro forma invoice row per shipment, with weight, price and client name.
     /// </summary>
-    public class ProformaFactura
+    public partial class ProformaFactura
     {
         #region Atributos
 
-        private int _idProformaFactura;
         private int _idEnvio;
         private decimal _peso;
         private decimal _precio;
@@ -27,18 +26,7 @@ namespace TransportObjects
 
         #region Propiedades
 
-        public int IdProformaFactura
-        {
-            get
-            {
-                return _idProformaFactura;
-            }
-            set
-            {
-                _idProformaFactura = value;
-            }
-        }
-
+        [DataMember]
         public int IdEnvio
         {
             get
@@ -51,6 +39,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal Peso
         {
             get
@@ -63,6 +52,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public decimal Precio
         {
             get
@@ -75,6 +65,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public string Cliente
         {
             get
@@ -87,6 +78,7 @@ namespace TransportObjects
             }
         }
 
+        [DataMember]
         public DateTime FechaRegistro
         {
             get
@@ -100,11 +92,5 @@ namespace TransportObjects
         }
 
         #endregion
-    }
-    /// <summary>
-    /// Named list type returned by GetProformaFactura.
-    /// </summary>
-    public class ProformaFacturaCollection : List<ProformaFactura>
-    {
     }
 }

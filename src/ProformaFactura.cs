@@ -9,7 +9,7 @@ namespace TransportObjects
     /// date.
     /// </summary>
     [DataContract]
-    public class ProformaFactura
+    public partial class ProformaFactura
     {
         private int _idProformaFactura;
         /// <summary>
