@@ -62,6 +62,7 @@ namespace QiHe.Office.Excel
     {
         private ISheet _sheet;
         private IFormulaEvaluator _evaluator;
+        private DataFormatter _formatter = new DataFormatter();
 
         public CellCollection(ISheet sheet, IFormulaEvaluator evaluator)
         {
@@ -80,7 +81,7 @@ namespace QiHe.Office.Excel
                 ICell cell = sheetRow == null ? null : sheetRow.GetCell(col);
                 if (cell == null || cell.CellType == CellType.Blank)
                     return null;
-                return new Cell(new DataFormatter().FormatCellValue(cell, _evaluator));
+                return new Cell(_formatter.FormatCellValue(cell, _evaluator));
             }
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using System.IO;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using PAISBackEnd;
@@ -50,21 +48,10 @@ namespace TransportObjects.Tests
                 {
                     MethodInfo method = operation.SyncMethod;
                     foreach (ParameterInfo parameter in method.GetParameters())
-                        RoundTrip(parameter.ParameterType);
+                        DataContractTests.RoundTrip(parameter.ParameterType, Sample(parameter.ParameterType));
                     if (method.ReturnType != typeof(void))
-                        RoundTrip(method.ReturnType);
+                        DataContractTests.RoundTrip(method.ReturnType, Sample(method.ReturnType));
                 }
-            }
-        }
-
-        private static void RoundTrip(Type type)
-        {
-            DataContractSerializer serializer = new DataContractSerializer(type);
-            using (MemoryStream stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, Sample(type));
-                stream.Position = 0;
-                serializer.ReadObject(stream);
             }
         }
 

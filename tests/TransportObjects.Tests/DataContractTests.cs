@@ -12,12 +12,17 @@ namespace TransportObjects.Tests
     {
         public static T RoundTrip<T>(T value)
         {
-            DataContractSerializer serializer = new DataContractSerializer(typeof(T));
+            return (T)RoundTrip(typeof(T), value);
+        }
+
+        public static object RoundTrip(Type type, object value)
+        {
+            DataContractSerializer serializer = new DataContractSerializer(type);
             using (MemoryStream stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, value);
                 stream.Position = 0;
-                return (T)serializer.ReadObject(stream);
+                return serializer.ReadObject(stream);
             }
         }
 
