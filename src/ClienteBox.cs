@@ -260,9 +260,10 @@ namespace TransportObjects
 
         private string _EmailCliente = string.Empty;
         /// <summary>
-        /// This one and the two phone fields below have no DataMember, so they are always lost when
-        /// the object passes through the service.
+        /// Contact data for online access; this one and the two phone fields below travel with the
+        /// customer through the service.
         /// </summary>
+        [DataMember]
         public string EmailCliente
         {
             get { return _EmailCliente; }
@@ -271,6 +272,7 @@ namespace TransportObjects
 
 
         private string _Tel1 = string.Empty;
+        [DataMember]
         public string Tel1
         {
             get { return _Tel1; }
@@ -278,6 +280,7 @@ namespace TransportObjects
         }
 
         private string _Tel2 = string.Empty;
+        [DataMember]
         public string Tel2
         {
             get { return _Tel2; }

@@ -32,7 +32,7 @@ namespace TransportObjects.Tests
             Envio envio = new Envio
             {
                 IdEnvio = 7,
-                Cliente = new ClienteBox { CODIGO = "CR-1042", NOMBRECOMPLETO = "Ana Mora" },
+                Cliente = new ClienteBox { CODIGO = "CR-1042", NOMBRECOMPLETO = "Ana Mora", EmailCliente = "ana@example.com", Tel1 = "2222-3333", Tel2 = "8888-9999" },
                 PAISDestino = new PAIS { ID = 1, NOMBRE = "Costa Rica" },
                 Servicios = { new ServicioEnvio { Monto = 15m, Servicio = new Servicio { IdServicio = 2, Nombre = "Flete" } } },
                 Discrepancias = { new DiscrepanciaEnvio { Comentario = "Caja golpeada", Discrepancia = new Discrepancia { Nombre = "Golpe" } } },
@@ -46,6 +46,7 @@ namespace TransportObjects.Tests
 
             Assert.Equal(7, copia.IdEnvio);
             Assert.Equal("Ana Mora", copia.Cliente.NOMBRECOMPLETO);
+            Assert.Equal(new[] { "ana@example.com", "2222-3333", "8888-9999" }, new[] { copia.Cliente.EmailCliente, copia.Cliente.Tel1, copia.Cliente.Tel2 });
             Assert.Equal("Costa Rica", copia.PAISDestino.NOMBRE);
             Assert.Equal(15m, copia.Servicios[0].Monto);
             Assert.Equal("Flete", copia.Servicios[0].Servicio.Nombre);
