@@ -18,8 +18,7 @@ namespace TransportObjects
             {
                 // The string must match an endpoint name in the application's configuration file
                 // exactly, including case.
-                System.ServiceModel.ChannelFactory<IPAISServices> channel = new ChannelFactory<IPAISServices>("WshttpBinding_IPAISServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IPAISServices>("WshttpBinding_IPAISServices").CreateChannel();
             }
         }
 
@@ -27,8 +26,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IEstadoEnvioServices> channel = new ChannelFactory<IEstadoEnvioServices>("WshttpBinding_IEstadoEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IEstadoEnvioServices>("WshttpBinding_IEstadoEnvioServices").CreateChannel();
             }
         }
 
@@ -36,8 +34,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IImpuestoServices> channel = new ChannelFactory<IImpuestoServices>("WshttpBinding_IImpuestoServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IImpuestoServices>("WshttpBinding_IImpuestoServices").CreateChannel();
             }
         }
 
@@ -46,8 +43,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IZONAServices> channel = new ChannelFactory<IZONAServices>("WshttpBinding_IZONAServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IZONAServices>("WshttpBinding_IZONAServices").CreateChannel();
             }
         }
 
@@ -55,8 +51,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IAREAServices> channel = new ChannelFactory<IAREAServices>("WshttpBinding_IAREAServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IAREAServices>("WshttpBinding_IAREAServices").CreateChannel();
             }
         }
 
@@ -64,24 +59,21 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ICostoFastPackServices> channel = new ChannelFactory<ICostoFastPackServices>("WshttpBinding_ICostoFastPackServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ICostoFastPackServices>("WshttpBinding_ICostoFastPackServices").CreateChannel();
             }
         }
         public static ITIPODOCUMENTOServices TIPODOCUMENTOServices
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ITIPODOCUMENTOServices> channel = new ChannelFactory<ITIPODOCUMENTOServices>("WshttpBinding_ITIPODOCUMENTOServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ITIPODOCUMENTOServices>("WshttpBinding_ITIPODOCUMENTOServices").CreateChannel();
             }
         }
         public static ITipoTelefonoServices TipoTelefonoServices
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ITipoTelefonoServices> channel = new ChannelFactory<ITipoTelefonoServices>("WshttpBinding_ITipoTelefonoServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ITipoTelefonoServices>("WshttpBinding_ITipoTelefonoServices").CreateChannel();
             }
         }
 
@@ -89,8 +81,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ICATEGORIA_NOTA_TECNICAServices> channel = new ChannelFactory<ICATEGORIA_NOTA_TECNICAServices>("WshttpBinding_ICATEGORIA_NOTA_TECNICAServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ICATEGORIA_NOTA_TECNICAServices>("WshttpBinding_ICATEGORIA_NOTA_TECNICAServices").CreateChannel();
             }
         }
 
@@ -98,8 +89,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<INOTA_TECNICAServices> channel = new ChannelFactory<INOTA_TECNICAServices>("WshttpBinding_INOTA_TECNICAServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<INOTA_TECNICAServices>("WshttpBinding_INOTA_TECNICAServices").CreateChannel();
             }
         }
 
@@ -108,8 +98,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ITelefonoClienteServices> channel = new ChannelFactory<ITelefonoClienteServices>("WshttpBinding_ITelefonoClienteServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ITelefonoClienteServices>("WshttpBinding_ITelefonoClienteServices").CreateChannel();
             }
         }
 
@@ -117,16 +106,14 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IImpuestoAduanalServices> channel = new ChannelFactory<IImpuestoAduanalServices>("WshttpBinding_IImpuestoAduanalServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IImpuestoAduanalServices>("WshttpBinding_IImpuestoAduanalServices").CreateChannel();
             }
         }
         public static ICategoriaServices CategoriaServices
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ICategoriaServices> channel = new ChannelFactory<ICategoriaServices>("WshttpBinding_ICategoriaServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ICategoriaServices>("WshttpBinding_ICategoriaServices").CreateChannel();
             }
         }
 
@@ -135,8 +122,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IEMAILSISServices> channel = new ChannelFactory<IEMAILSISServices>("WshttpBinding_IEMAILSISServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IEMAILSISServices>("WshttpBinding_IEMAILSISServices").CreateChannel();
             }
         }
 
@@ -144,8 +130,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ITipoEnvioServices> channel = new ChannelFactory<ITipoEnvioServices>("WshttpBinding_ITipoEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ITipoEnvioServices>("WshttpBinding_ITipoEnvioServices").CreateChannel();
             }
         }
 
@@ -153,8 +138,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IClienteBoxServices> channel = new ChannelFactory<IClienteBoxServices>("WshttpBinding_IClienteBoxServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IClienteBoxServices>("WshttpBinding_IClienteBoxServices").CreateChannel();
             }
         }
 
@@ -162,8 +146,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IInfoEnvioServices> channel = new ChannelFactory<IInfoEnvioServices>("WshttpBinding_IInfoEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IInfoEnvioServices>("WshttpBinding_IInfoEnvioServices").CreateChannel();
             }
         }
 
@@ -171,8 +154,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IInfoEnvioDetalleServices> channel = new ChannelFactory<IInfoEnvioDetalleServices>("WshttpBinding_IInfoEnvioDetalleServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IInfoEnvioDetalleServices>("WshttpBinding_IInfoEnvioDetalleServices").CreateChannel();
             }
         }
 
@@ -180,8 +162,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IDiscrepanciaServices> channel = new ChannelFactory<IDiscrepanciaServices>("WshttpBinding_IDiscrepanciaServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IDiscrepanciaServices>("WshttpBinding_IDiscrepanciaServices").CreateChannel();
             }
         }
 
@@ -191,8 +172,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IServicioServices> channel = new ChannelFactory<IServicioServices>("WshttpBinding_IServicioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IServicioServices>("WshttpBinding_IServicioServices").CreateChannel();
             }
         }
 
@@ -200,8 +180,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IServicioInfoEnvioServices> channel = new ChannelFactory<IServicioInfoEnvioServices>("WshttpBinding_IServicioInfoEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IServicioInfoEnvioServices>("WshttpBinding_IServicioInfoEnvioServices").CreateChannel();
             }
         }
 
@@ -210,8 +189,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IDiscrepanciaInfoEnvioServices> channel = new ChannelFactory<IDiscrepanciaInfoEnvioServices>("WshttpBinding_IDiscrepanciaInfoEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IDiscrepanciaInfoEnvioServices>("WshttpBinding_IDiscrepanciaInfoEnvioServices").CreateChannel();
             }
         }
 
@@ -219,8 +197,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IServicioEnvioServices> channel = new ChannelFactory<IServicioEnvioServices>("WshttpBinding_IServicioEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IServicioEnvioServices>("WshttpBinding_IServicioEnvioServices").CreateChannel();
             }
         }
 
@@ -228,8 +205,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IDiscrepanciaEnvioServices> channel = new ChannelFactory<IDiscrepanciaEnvioServices>("WshttpBinding_IDiscrepanciaEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IDiscrepanciaEnvioServices>("WshttpBinding_IDiscrepanciaEnvioServices").CreateChannel();
             }
         }
 
@@ -237,16 +213,14 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ICutOffTimeServices> channel = new ChannelFactory<ICutOffTimeServices>("WshttpBinding_ICutOffTimeServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ICutOffTimeServices>("WshttpBinding_ICutOffTimeServices").CreateChannel();
             }
         }
         public static IEnvioServices EnvioServices
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IEnvioServices> channel = new ChannelFactory<IEnvioServices>("WshttpBinding_IEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IEnvioServices>("WshttpBinding_IEnvioServices").CreateChannel();
             }
         }
 
@@ -254,8 +228,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IEnvioDetalleServices> channel = new ChannelFactory<IEnvioDetalleServices>("WshttpBinding_IEnvioDetalleServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IEnvioDetalleServices>("WshttpBinding_IEnvioDetalleServices").CreateChannel();
             }
         }
 
@@ -263,14 +236,13 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<IGuiaAereaMadreServices> channel = new ChannelFactory<IGuiaAereaMadreServices>("WshttpBinding_IGuiaAereaMadreServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<IGuiaAereaMadreServices>("WshttpBinding_IGuiaAereaMadreServices").CreateChannel();
             }
         }
 
 
         /// <summary>
-        /// Same pattern written inline: a new factory and channel on every access.
+        /// A new factory and channel on every access.
         /// </summary>
         public static IUsuarioServices UsuarioServices
         {
@@ -329,8 +301,7 @@ namespace TransportObjects
         /// </summary>
         public static TChannel GetChannel<TChannel >(string channelName)
         {
-            System.ServiceModel.ChannelFactory<TChannel> channel = new ChannelFactory<TChannel>(channelName);
-            return channel.CreateChannel();
+            return new ChannelFactory<TChannel>(channelName).CreateChannel();
 
 
         }
@@ -343,8 +314,7 @@ namespace TransportObjects
         {
             get
             {
-                System.ServiceModel.ChannelFactory<ITrackingEnvioServices> channel = new ChannelFactory<ITrackingEnvioServices>("WshttpBinding_ITrackingEnvioServices");
-                return channel.CreateChannel();
+                return new ChannelFactory<ITrackingEnvioServices>("WshttpBinding_ITrackingEnvioServices").CreateChannel();
             }
         }
     }
