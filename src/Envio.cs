@@ -173,8 +173,7 @@ namespace TransportObjects
         {
             get
             {
-                TimeSpan ts = DateTime.Now - Convert.ToDateTime(this.FechaArribo.ToShortDateString());
-                return ts.Days;
+                return (DateTime.Now - Convert.ToDateTime(this.FechaArribo.ToShortDateString())).Days;
             }
         }
         [DataMember]

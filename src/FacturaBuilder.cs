@@ -34,8 +34,7 @@ namespace TransportObjects
         /// </summary>
         public static FacturaExcel CreateFactura(string file)
         {
-            FacturaBuilder fb = new FacturaBuilder(file);
-            return fb.BuildFactura();
+            return new FacturaBuilder(file).BuildFactura();
         }
         public FacturaBuilder(string file)
         {
