@@ -9,7 +9,7 @@ using Xunit;
 namespace TransportObjects.Tests
 {
     /// <summary>
-    /// Job 2: ChannelFactoryManager's channels, built from the endpoint names in App.config.
+    /// ChannelFactoryManager's channels, built from the endpoint names in App.config.
     /// </summary>
     public class ChannelTests
     {

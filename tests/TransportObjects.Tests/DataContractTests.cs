@@ -6,7 +6,7 @@ using Xunit;
 namespace TransportObjects.Tests
 {
     /// <summary>
-    /// Job 1: records written and read back by DataContractSerializer, as WCF does.
+    /// Records written and read back by DataContractSerializer, as WCF does.
     /// </summary>
     public class DataContractTests
     {

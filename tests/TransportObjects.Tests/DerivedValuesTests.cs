@@ -4,7 +4,7 @@ using Xunit;
 namespace TransportObjects.Tests
 {
     /// <summary>
-    /// Jobs 4, 5 and 6: values computed on each side of the service, and the settings lookup.
+    /// Values computed on each side of the service, and the settings lookup.
     /// </summary>
     public class DerivedValuesTests
     {

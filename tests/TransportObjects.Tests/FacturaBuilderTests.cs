@@ -7,7 +7,7 @@ using Xunit;
 namespace TransportObjects.Tests
 {
     /// <summary>
-    /// Job 3: an invoice workbook, written here with NPOI, read by FacturaBuilder.
+    /// An invoice workbook, written here with NPOI, read by FacturaBuilder.
     /// </summary>
     public class FacturaBuilderTests : IDisposable
     {
